@@ -3,6 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.ComponentModel;
+using System.Globalization;
+using System.Windows.Data;
 
 namespace AxisDataTemplateAndFormat
 {
@@ -155,5 +157,22 @@ namespace AxisDataTemplateAndFormat
         }
 
         protected delegate void PropertyChangedDelegate(object sender, string propertyName);
+    }
+
+    public class AxisLabelConverter : IMultiValueConverter
+    {
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (Array.IndexOf(values, DependencyProperty.UnsetValue) >= 0)
+                return string.Empty;
+
+            double value = System.Convert.ToDouble(values[0], culture) / (int)values[1];
+            return value.ToString("N" + (int)values[2], culture);
+        }
+
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
     }
 }
